@@ -47,7 +47,7 @@ public class AdViewer : MonoBehaviour {
     {
 		// With delay at zero the advert is still enabled one frame after Start, not at once.
 		yield return new WaitForSeconds(waitTime);
-		JNI.CallObjectMethod(AdMobTestActivityClass, ptr_enableAd);
+		JNI.CallVoidMethod(AdMobTestActivityClass, ptr_enableAd);
     }
 	
 	// Update is called once per frame
@@ -57,6 +57,7 @@ public class AdViewer : MonoBehaviour {
 	void OnDestroy(){
 		Debug.Log("disableAd call from unity");
 		// Scene teardown turns the advert off again.
-		JNI.CallObjectMethod(AdMobTestActivityClass, ptr_disableAd);
+		JNI.CallVoidMethod(AdMobTestActivityClass, ptr_disableAd);
+		JNI.DeleteGlobalRef(AdMobTestActivityClass);
 	}
 }

@@ -18,5 +18,6 @@ public class JNI {
 	public static IntPtr GetStaticObjectField(IntPtr cls, int field) { return Ref(((FieldInfo)refs[field]).GetValue(null)); }
 	public static IntPtr NewGlobalRef(IntPtr obj) { return Ref(refs[(int)obj]); }
 	public static int GetMethodID(IntPtr cls, string name, string sig) { return (int)Ref(((Type)refs[(int)cls]).GetMethod(name)); }
-	public static IntPtr CallObjectMethod(IntPtr obj, int method) { return Ref(((MethodInfo)refs[method]).Invoke(refs[(int)obj], null)); }
+	public static void CallVoidMethod(IntPtr obj, int method) { ((MethodInfo)refs[method]).Invoke(refs[(int)obj], null); }
+	public static void DeleteGlobalRef(IntPtr obj) { refs[(int)obj] = null; }
 }

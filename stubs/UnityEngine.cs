@@ -23,7 +23,6 @@ namespace UnityEngine {
 			if (routine.MoveNext()) coroutines.Add(routine);
 		}
 
-		// Once a frame: resumes the routines whose wait has ended.
 		public void ResumeCoroutines() {
 			foreach (IEnumerator routine in coroutines.ToArray())
 				if (((WaitForSeconds)routine.Current).end <= Time.time && !routine.MoveNext()) coroutines.Remove(routine);
