@@ -22,11 +22,11 @@ public class AdViewer : MonoBehaviour {
 		Debug.Log("cls_Activity = " + cls_Activity);
 		
 		int fieldID = JNI.GetStaticFieldID(cls_Activity, "mAdMobTestActivity", "Lcom/TORSARA/Invader/AdMobTestActivity;" );
-		System.IntPtr sCls = JNI.GetStaticObjectField(cls_Activity, fieldID);
+		System.IntPtr activity = JNI.GetStaticObjectField(cls_Activity, fieldID);
 		
 		// The static field yields a local reference; a global reference keeps the activity object
 		// usable after Awake returns, when the coroutine and OnDestroy call it.
-		AdMobTestActivityClass = JNI.NewGlobalRef(sCls); // 特定のスレッドからのアクセスから回避
+		AdMobTestActivityClass = JNI.NewGlobalRef(activity); // 特定のスレッドからのアクセスから回避
 		Debug.Log("cls_Class = " + AdMobTestActivityClass);
 		
 		//ClassからMethodのポインタを取得
